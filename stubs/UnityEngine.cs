@@ -6,9 +6,9 @@ using System.Linq;
 namespace UnityEngine {
 	public class Component {
 		public GameObject gameObject;
-		public string name => gameObject.name;
-		public Transform transform => gameObject.transform;
-		public T GetComponent<T>() => gameObject.GetComponent<T>();
+		public string name { get { return gameObject.name; } }
+		public Transform transform { get { return gameObject.transform; } }
+		public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
 	}
 
 	public class MonoBehaviour : Component {}
@@ -31,14 +31,14 @@ namespace UnityEngine {
 			return component;
 		}
 
-		public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
-		public static GameObject Find(string name) => scene.FindLast(o => o.name == name);
-		public void SetActive(bool value) => Console.WriteLine(name + (value ? " shown" : " hidden"));
+		public T GetComponent<T>() { return components.OfType<T>().FirstOrDefault(); }
+		public static GameObject Find(string name) { return scene.FindLast(o => o.name == name); }
+		public void SetActive(bool value) { Console.WriteLine(name + (value ? " shown" : " hidden")); }
 	}
 
 	public class Transform : Component {
 		public List<Transform> children = new List<Transform>();
-		public List<Transform>.Enumerator GetEnumerator() => children.GetEnumerator();
+		public List<Transform>.Enumerator GetEnumerator() { return children.GetEnumerator(); }
 	}
 
 	public class Sprite {
@@ -46,19 +46,19 @@ namespace UnityEngine {
 	}
 
 	public class AudioSource : Component {
-		public void Play() => Console.WriteLine("sound played");
+		public void Play() { Console.WriteLine("sound played"); }
 	}
 
 	public static class PlayerPrefs {
 		static Dictionary<string, int> prefs = new Dictionary<string, int>();
-		public static int GetInt(string key) => prefs.GetValueOrDefault(key);
-		public static void SetInt(string key, int value) => prefs[key] = value;
-		public static void Save() => Console.WriteLine("saved " + string.Join(" ", prefs));
+		public static int GetInt(string key) { return prefs.GetValueOrDefault(key); }
+		public static void SetInt(string key, int value) { prefs[key] = value; }
+		public static void Save() { Console.WriteLine("saved " + string.Join(" ", prefs)); }
 	}
 
 	public static class Application {
-		public static void LoadLevel(int index) => Console.WriteLine("scene " + index + " loaded");
-		public static void OpenURL(string url) => Console.WriteLine("opened " + url);
+		public static void LoadLevel(int index) { Console.WriteLine("scene " + index + " loaded"); }
+		public static void OpenURL(string url) { Console.WriteLine("opened " + url); }
 	}
 }
 
@@ -74,7 +74,7 @@ namespace UnityEngine.UI {
 
 namespace UnityEngine.Advertisements {
 	public static class Advertisement {
-		public static void Show() => Console.WriteLine("interstitial ad shown");
+		public static void Show() { Console.WriteLine("interstitial ad shown"); }
 	}
 }
 
