@@ -16,15 +16,15 @@ public class SelectLevelUIManager : MonoBehaviour {
 			if(PlayerPrefs.GetInt("level_" + (i + 1) + "_locked") == 1) {
 				// Only direct children named "indicator" get the sprite; other children keep
 				// theirs.
-				foreach(Transform t1 in levels[i].transform) {
-					if(t1.name == "indicator") {
-						t1.GetComponent<Image>().sprite = lockImage;
+				foreach(Transform child in levels[i].transform) {
+					if(child.name == "indicator") {
+						child.GetComponent<Image>().sprite = lockImage;
 					}
 				}
 			} else {
-				foreach(Transform t1 in levels[i].transform) {
-					if(t1.name == "indicator") {
-						t1.GetComponent<Image>().sprite = unlockImage;
+				foreach(Transform child in levels[i].transform) {
+					if(child.name == "indicator") {
+						child.GetComponent<Image>().sprite = unlockImage;
 					}
 				}
 			}
